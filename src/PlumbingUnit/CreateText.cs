@@ -1,0 +1,9 @@
+namespace MiraDor.PlumbingUnit
+{
+    /// <summary>
+    /// Creates the annotation text of the riser schematic.
+    /// </summary>
+    internal class CreateText
+    {
+    }
+}
