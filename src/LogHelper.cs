@@ -1,6 +1,6 @@
 using System.Diagnostics;
 
-namespace NamespaceTreeNode.MiraDor
+namespace MiraDor
 {
     /// <summary>
     /// Writes the add-in's log messages to the .NET trace, so the host's trace listeners receive them.

@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 
 using Autodesk.Revit.DB;
 
-using NamespaceTreeNode.MiraDor;
-
 namespace MiraDor.Plumbing.Sprinkling
 {
     /// <summary>
