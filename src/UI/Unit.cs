@@ -12,38 +12,29 @@ namespace MiraDor.UI
         /// </summary>
         public static double CovertFromAPI(DisplayUnitType to, double value)
         {
-            double ret;
             double ratio = ImperialDutRatio(to);
-            ret = value * ratio;
-            return ret;
+            return value * ratio;
         }
         /// <summary>
         /// Inverse of CovertFromAPI: 609.6 millimeters gives 2 feet.
         /// </summary>
         public static double CovertToAPI(double value, DisplayUnitType from)
         {
-            double ret;
             double ratio = ImperialDutRatio(from);
-            ret = value / ratio;
-            return ret;
+            return value / ratio;
         }
         private static double ImperialDutRatio(DisplayUnitType dut)
         {
-            double scale;
             switch (dut)
             {
                 case DisplayUnitType.DUT_MILLIMETERS:  // mm = feet * 304.8
-                    scale = 304.8;
-                    break;
+                    return 304.8;
                 case DisplayUnitType.DUT_CENTIMETERS:  // cm = feet * 30.48
-                    scale = 30.48;
-                    break;
+                    return 30.48;
                 // Any other unit is treated as feet, so values pass through unchanged.
                 default:
-                    scale = 1;
-                    break;
+                    return 1;
             }
-            return scale;
         }
     }
 }

@@ -65,18 +65,16 @@ namespace MiraDor.Plumbing.Sprinkling
         [MethodImpl(MethodImplOptions.NoInlining)]
         private Element GetElementById(ElementId eid)
         {
-            Element result;
             try
             {
                 // Throws if the document is null, which the catch also turns into a null result.
-                result = this.m_document.GetElement(eid);
+                return this.m_document.GetElement(eid);
             }
             catch (Exception ex)
             {
                 LogHelper.Error("【布管Debug:暂定位获取图元时出错 TreeNode.GetElementById -->】" + ex.Message);
-                result = null;
+                return null;
             }
-            return result;
         }
     }
 }
