@@ -48,9 +48,9 @@ namespace MiraDor.Plumbing.Sprinkling
 
         private Document m_document;
 
-        private Autodesk.Revit.DB.Level m_Level;
+        private Level m_Level;
 
-        private TreeNode.PipeObjectType m_PipeType;
+        private PipeObjectType m_PipeType;
 
         private List<XYZ> m_LinesEndPoint;
 
